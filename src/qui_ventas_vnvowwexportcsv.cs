@@ -2306,4 +2306,1520 @@ namespace GeneXus.Programs {
       private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter AV43GridStateDynamicFilter ;
    }
 
+   public class qui_ventas_vnvowwexportcsv__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      /// <summary>
+      /// Builds the statement of cursor P005L2 from the filter values handed to dynParam. Each
+      /// execute value gets its condition, and a value whose condition does not apply is flagged
+      /// as unused, so the statement holds one "?" for every value that is bound.
+      /// </summary>
+      protected Object[] conditional_P005L2( IGxContext context ,
+                                             string AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1 ,
+                                             short AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 ,
+                                             string AV173Qui_ventas_vnvowwds_3_tbcountry1 ,
+                                             string AV174Qui_ventas_vnvowwds_4_ccsgrupoid1 ,
+                                             string AV175Qui_ventas_vnvowwds_5_vv_codigodealer1 ,
+                                             string AV176Qui_ventas_vnvowwds_6_vv_codigomarca1 ,
+                                             string AV177Qui_ventas_vnvowwds_7_vv_codigomodelo1 ,
+                                             long AV178Qui_ventas_vnvowwds_8_vv_codigocotizacion1 ,
+                                             string AV179Qui_ventas_vnvowwds_9_vv_rutcliente1 ,
+                                             string AV180Qui_ventas_vnvowwds_10_vv_nombreempresa1 ,
+                                             string AV181Qui_ventas_vnvowwds_11_vv_vin1 ,
+                                             string AV182Qui_ventas_vnvowwds_12_vv_autorizaciontdp1 ,
+                                             short AV183Qui_ventas_vnvowwds_13_vv_homologado1 ,
+                                             string AV184Qui_ventas_vnvowwds_14_vv_documentoventa1 ,
+                                             DateTime AV185Qui_ventas_vnvowwds_15_vv_fechaventa1 ,
+                                             DateTime AV186Qui_ventas_vnvowwds_16_vv_fechaventa_to1 ,
+                                             DateTime AV187Qui_ventas_vnvowwds_17_vv_cargafecha1 ,
+                                             DateTime AV188Qui_ventas_vnvowwds_18_vv_cargafecha_to1 ,
+                                             string AV189Qui_ventas_vnvowwds_19_vv_cargahora1 ,
+                                             bool AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 ,
+                                             string AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2 ,
+                                             short AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 ,
+                                             string AV193Qui_ventas_vnvowwds_23_tbcountry2 ,
+                                             string AV194Qui_ventas_vnvowwds_24_ccsgrupoid2 ,
+                                             string AV195Qui_ventas_vnvowwds_25_vv_codigodealer2 ,
+                                             string AV196Qui_ventas_vnvowwds_26_vv_codigomarca2 ,
+                                             string AV197Qui_ventas_vnvowwds_27_vv_codigomodelo2 ,
+                                             long AV198Qui_ventas_vnvowwds_28_vv_codigocotizacion2 ,
+                                             string AV199Qui_ventas_vnvowwds_29_vv_rutcliente2 ,
+                                             string AV200Qui_ventas_vnvowwds_30_vv_nombreempresa2 ,
+                                             string AV201Qui_ventas_vnvowwds_31_vv_vin2 ,
+                                             string AV202Qui_ventas_vnvowwds_32_vv_autorizaciontdp2 ,
+                                             short AV203Qui_ventas_vnvowwds_33_vv_homologado2 ,
+                                             string AV204Qui_ventas_vnvowwds_34_vv_documentoventa2 ,
+                                             DateTime AV205Qui_ventas_vnvowwds_35_vv_fechaventa2 ,
+                                             DateTime AV206Qui_ventas_vnvowwds_36_vv_fechaventa_to2 ,
+                                             DateTime AV207Qui_ventas_vnvowwds_37_vv_cargafecha2 ,
+                                             DateTime AV208Qui_ventas_vnvowwds_38_vv_cargafecha_to2 ,
+                                             string AV209Qui_ventas_vnvowwds_39_vv_cargahora2 ,
+                                             bool AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 ,
+                                             string AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3 ,
+                                             short AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 ,
+                                             string AV213Qui_ventas_vnvowwds_43_tbcountry3 ,
+                                             string AV214Qui_ventas_vnvowwds_44_ccsgrupoid3 ,
+                                             string AV215Qui_ventas_vnvowwds_45_vv_codigodealer3 ,
+                                             string AV216Qui_ventas_vnvowwds_46_vv_codigomarca3 ,
+                                             string AV217Qui_ventas_vnvowwds_47_vv_codigomodelo3 ,
+                                             long AV218Qui_ventas_vnvowwds_48_vv_codigocotizacion3 ,
+                                             string AV219Qui_ventas_vnvowwds_49_vv_rutcliente3 ,
+                                             string AV220Qui_ventas_vnvowwds_50_vv_nombreempresa3 ,
+                                             string AV221Qui_ventas_vnvowwds_51_vv_vin3 ,
+                                             string AV222Qui_ventas_vnvowwds_52_vv_autorizaciontdp3 ,
+                                             short AV223Qui_ventas_vnvowwds_53_vv_homologado3 ,
+                                             string AV224Qui_ventas_vnvowwds_54_vv_documentoventa3 ,
+                                             DateTime AV225Qui_ventas_vnvowwds_55_vv_fechaventa3 ,
+                                             DateTime AV226Qui_ventas_vnvowwds_56_vv_fechaventa_to3 ,
+                                             DateTime AV227Qui_ventas_vnvowwds_57_vv_cargafecha3 ,
+                                             DateTime AV228Qui_ventas_vnvowwds_58_vv_cargafecha_to3 ,
+                                             string AV229Qui_ventas_vnvowwds_59_vv_cargahora3 ,
+                                             string AV231Qui_ventas_vnvowwds_61_tftbcountry_sel ,
+                                             string AV230Qui_ventas_vnvowwds_60_tftbcountry ,
+                                             string AV233Qui_ventas_vnvowwds_63_tfccsgrupoid_sel ,
+                                             string AV232Qui_ventas_vnvowwds_62_tfccsgrupoid ,
+                                             string AV235Qui_ventas_vnvowwds_65_tfvv_codigodealer_sel ,
+                                             string AV234Qui_ventas_vnvowwds_64_tfvv_codigodealer ,
+                                             string AV237Qui_ventas_vnvowwds_67_tfvv_codigomarca_sel ,
+                                             string AV236Qui_ventas_vnvowwds_66_tfvv_codigomarca ,
+                                             string AV239Qui_ventas_vnvowwds_69_tfvv_codigomodelo_sel ,
+                                             string AV238Qui_ventas_vnvowwds_68_tfvv_codigomodelo ,
+                                             long AV240Qui_ventas_vnvowwds_70_tfvv_codigocotizacion ,
+                                             long AV241Qui_ventas_vnvowwds_71_tfvv_codigocotizacion_to ,
+                                             string AV243Qui_ventas_vnvowwds_73_tfvv_rutcliente_sel ,
+                                             string AV242Qui_ventas_vnvowwds_72_tfvv_rutcliente ,
+                                             string AV245Qui_ventas_vnvowwds_75_tfvv_nombreempresa_sel ,
+                                             string AV244Qui_ventas_vnvowwds_74_tfvv_nombreempresa ,
+                                             string AV247Qui_ventas_vnvowwds_77_tfvv_vin_sel ,
+                                             string AV246Qui_ventas_vnvowwds_76_tfvv_vin ,
+                                             string AV249Qui_ventas_vnvowwds_79_tfvv_autorizaciontdp_sel ,
+                                             string AV248Qui_ventas_vnvowwds_78_tfvv_autorizaciontdp ,
+                                             short AV250Qui_ventas_vnvowwds_80_tfvv_homologado ,
+                                             short AV251Qui_ventas_vnvowwds_81_tfvv_homologado_to ,
+                                             string AV253Qui_ventas_vnvowwds_83_tfvv_documentoventa_sel ,
+                                             string AV252Qui_ventas_vnvowwds_82_tfvv_documentoventa ,
+                                             DateTime AV254Qui_ventas_vnvowwds_84_tfvv_fechaventa ,
+                                             DateTime AV255Qui_ventas_vnvowwds_85_tfvv_fechaventa_to ,
+                                             DateTime AV256Qui_ventas_vnvowwds_86_tfvv_cargafecha ,
+                                             DateTime AV257Qui_ventas_vnvowwds_87_tfvv_cargafecha_to ,
+                                             string AV259Qui_ventas_vnvowwds_89_tfvv_cargahora_sel ,
+                                             string AV258Qui_ventas_vnvowwds_88_tfvv_cargahora ,
+                                             string A1tbCountry ,
+                                             string A2CCSGrupoID ,
+                                             string A325VV_CodigoDealer ,
+                                             string A364VV_CodigoMarca ,
+                                             string A365VV_CodigoModelo ,
+                                             long A412VV_CodigoCotizacion ,
+                                             string A354VV_RutCliente ,
+                                             string A344VV_NombreEmpresa ,
+                                             string A371VV_VIN ,
+                                             string A355VV_AutorizacionTDP ,
+                                             short A1183VV_Homologado ,
+                                             string A415VV_DocumentoVenta ,
+                                             DateTime A411VV_FechaVenta ,
+                                             DateTime A1181VV_CargaFecha ,
+                                             string A1182VV_CargaHora ,
+                                             short AV29OrderedBy ,
+                                             bool AV30OrderedDsc )
+      {
+         System.Text.StringBuilder sWhereString = new System.Text.StringBuilder();
+         string scmdbuf;
+         short[] GXv_int3 = new short[144];
+         Object[] GXv_Object4 = new Object[2];
+         scmdbuf = "SELECT VV_CargaHora, VV_CargaFecha, VV_FechaVenta, VV_DocumentoVenta, VV_Homologado, VV_AutorizacionTDP, VV_VIN, VV_NombreEmpresa, VV_RutCliente, VV_CodigoCotizacion, VV_CodigoModelo, VV_CodigoMarca, VV_CodigoDealer, CCSGrupoID, tbCountry, VV_NombreCCS, VV_Condicion, VV_Patente, VV_NombreMarca, VV_NombreModelo, VV_Version, VV_NombreColor, VV_ValorVenta, VV_NombreCliente, VV_PrimerApellido, VV_SegundoApellido, VV_NombreCEmpresa, VV_DireccionCompleta, VV_CodigoPostal, VV_Comuna, VV_Localidad, VV_Provincia, VV_Pais, VV_TelefonoFijoCliente, VV_TelefonoMovilCliente, VV_EmailCliente FROM QUI_VENTAS_VN";
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "TBCOUNTRY") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV173Qui_ventas_vnvowwds_3_tbcountry1)) ) )
+         {
+            AddWhere(sWhereString, "(tbCountry like ?)");
+         }
+         else
+         {
+            GXv_int3[0] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "TBCOUNTRY") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV173Qui_ventas_vnvowwds_3_tbcountry1)) ) )
+         {
+            AddWhere(sWhereString, "(tbCountry like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[1] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "CCSGRUPOID") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV174Qui_ventas_vnvowwds_4_ccsgrupoid1)) ) )
+         {
+            AddWhere(sWhereString, "(CCSGrupoID like ?)");
+         }
+         else
+         {
+            GXv_int3[2] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "CCSGRUPOID") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV174Qui_ventas_vnvowwds_4_ccsgrupoid1)) ) )
+         {
+            AddWhere(sWhereString, "(CCSGrupoID like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[3] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_CODIGODEALER") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV175Qui_ventas_vnvowwds_5_vv_codigodealer1)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoDealer like ?)");
+         }
+         else
+         {
+            GXv_int3[4] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_CODIGODEALER") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV175Qui_ventas_vnvowwds_5_vv_codigodealer1)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoDealer like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[5] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_CODIGOMARCA") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV176Qui_ventas_vnvowwds_6_vv_codigomarca1)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoMarca like ?)");
+         }
+         else
+         {
+            GXv_int3[6] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_CODIGOMARCA") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV176Qui_ventas_vnvowwds_6_vv_codigomarca1)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoMarca like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[7] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_CODIGOMODELO") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV177Qui_ventas_vnvowwds_7_vv_codigomodelo1)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoModelo like ?)");
+         }
+         else
+         {
+            GXv_int3[8] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_CODIGOMODELO") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV177Qui_ventas_vnvowwds_7_vv_codigomodelo1)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoModelo like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[9] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_CODIGOCOTIZACION") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 0 ) && ( ! (0==AV178Qui_ventas_vnvowwds_8_vv_codigocotizacion1) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoCotizacion < ?)");
+         }
+         else
+         {
+            GXv_int3[10] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_CODIGOCOTIZACION") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 1 ) && ( ! (0==AV178Qui_ventas_vnvowwds_8_vv_codigocotizacion1) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoCotizacion = ?)");
+         }
+         else
+         {
+            GXv_int3[11] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_CODIGOCOTIZACION") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 2 ) && ( ! (0==AV178Qui_ventas_vnvowwds_8_vv_codigocotizacion1) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoCotizacion > ?)");
+         }
+         else
+         {
+            GXv_int3[12] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_RUTCLIENTE") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV179Qui_ventas_vnvowwds_9_vv_rutcliente1)) ) )
+         {
+            AddWhere(sWhereString, "(VV_RutCliente like ?)");
+         }
+         else
+         {
+            GXv_int3[13] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_RUTCLIENTE") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV179Qui_ventas_vnvowwds_9_vv_rutcliente1)) ) )
+         {
+            AddWhere(sWhereString, "(VV_RutCliente like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[14] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_NOMBREEMPRESA") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV180Qui_ventas_vnvowwds_10_vv_nombreempresa1)) ) )
+         {
+            AddWhere(sWhereString, "(VV_NombreEmpresa like ?)");
+         }
+         else
+         {
+            GXv_int3[15] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_NOMBREEMPRESA") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV180Qui_ventas_vnvowwds_10_vv_nombreempresa1)) ) )
+         {
+            AddWhere(sWhereString, "(VV_NombreEmpresa like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[16] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_VIN") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV181Qui_ventas_vnvowwds_11_vv_vin1)) ) )
+         {
+            AddWhere(sWhereString, "(VV_VIN like ?)");
+         }
+         else
+         {
+            GXv_int3[17] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_VIN") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV181Qui_ventas_vnvowwds_11_vv_vin1)) ) )
+         {
+            AddWhere(sWhereString, "(VV_VIN like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[18] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_AUTORIZACIONTDP") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV182Qui_ventas_vnvowwds_12_vv_autorizaciontdp1)) ) )
+         {
+            AddWhere(sWhereString, "(VV_AutorizacionTDP like ?)");
+         }
+         else
+         {
+            GXv_int3[19] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_AUTORIZACIONTDP") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV182Qui_ventas_vnvowwds_12_vv_autorizaciontdp1)) ) )
+         {
+            AddWhere(sWhereString, "(VV_AutorizacionTDP like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[20] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_HOMOLOGADO") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 0 ) && ( ! (0==AV183Qui_ventas_vnvowwds_13_vv_homologado1) ) )
+         {
+            AddWhere(sWhereString, "(VV_Homologado < ?)");
+         }
+         else
+         {
+            GXv_int3[21] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_HOMOLOGADO") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 1 ) && ( ! (0==AV183Qui_ventas_vnvowwds_13_vv_homologado1) ) )
+         {
+            AddWhere(sWhereString, "(VV_Homologado = ?)");
+         }
+         else
+         {
+            GXv_int3[22] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_HOMOLOGADO") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 2 ) && ( ! (0==AV183Qui_ventas_vnvowwds_13_vv_homologado1) ) )
+         {
+            AddWhere(sWhereString, "(VV_Homologado > ?)");
+         }
+         else
+         {
+            GXv_int3[23] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_DOCUMENTOVENTA") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV184Qui_ventas_vnvowwds_14_vv_documentoventa1)) ) )
+         {
+            AddWhere(sWhereString, "(VV_DocumentoVenta like ?)");
+         }
+         else
+         {
+            GXv_int3[24] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_DOCUMENTOVENTA") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV184Qui_ventas_vnvowwds_14_vv_documentoventa1)) ) )
+         {
+            AddWhere(sWhereString, "(VV_DocumentoVenta like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[25] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_FECHAVENTA") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 0 ) && ( ! (DateTime.MinValue==AV185Qui_ventas_vnvowwds_15_vv_fechaventa1) ) )
+         {
+            AddWhere(sWhereString, "(VV_FechaVenta < ?)");
+         }
+         else
+         {
+            GXv_int3[26] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_FECHAVENTA") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 1 ) && ( ! (DateTime.MinValue==AV185Qui_ventas_vnvowwds_15_vv_fechaventa1) ) )
+         {
+            AddWhere(sWhereString, "(VV_FechaVenta = ?)");
+         }
+         else
+         {
+            GXv_int3[27] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_FECHAVENTA") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 2 ) && ( ! (DateTime.MinValue==AV185Qui_ventas_vnvowwds_15_vv_fechaventa1) ) )
+         {
+            AddWhere(sWhereString, "(VV_FechaVenta > ?)");
+         }
+         else
+         {
+            GXv_int3[28] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_FECHAVENTA") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV185Qui_ventas_vnvowwds_15_vv_fechaventa1) ) )
+         {
+            AddWhere(sWhereString, "(VV_FechaVenta >= ?)");
+         }
+         else
+         {
+            GXv_int3[29] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_FECHAVENTA") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV186Qui_ventas_vnvowwds_16_vv_fechaventa_to1) ) )
+         {
+            AddWhere(sWhereString, "(VV_FechaVenta <= ?)");
+         }
+         else
+         {
+            GXv_int3[30] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_CARGAFECHA") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 0 ) && ( ! (DateTime.MinValue==AV187Qui_ventas_vnvowwds_17_vv_cargafecha1) ) )
+         {
+            AddWhere(sWhereString, "(VV_CargaFecha < ?)");
+         }
+         else
+         {
+            GXv_int3[31] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_CARGAFECHA") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 1 ) && ( ! (DateTime.MinValue==AV187Qui_ventas_vnvowwds_17_vv_cargafecha1) ) )
+         {
+            AddWhere(sWhereString, "(VV_CargaFecha = ?)");
+         }
+         else
+         {
+            GXv_int3[32] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_CARGAFECHA") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 2 ) && ( ! (DateTime.MinValue==AV187Qui_ventas_vnvowwds_17_vv_cargafecha1) ) )
+         {
+            AddWhere(sWhereString, "(VV_CargaFecha > ?)");
+         }
+         else
+         {
+            GXv_int3[33] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_CARGAFECHA") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV187Qui_ventas_vnvowwds_17_vv_cargafecha1) ) )
+         {
+            AddWhere(sWhereString, "(VV_CargaFecha >= ?)");
+         }
+         else
+         {
+            GXv_int3[34] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_CARGAFECHA") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV188Qui_ventas_vnvowwds_18_vv_cargafecha_to1) ) )
+         {
+            AddWhere(sWhereString, "(VV_CargaFecha <= ?)");
+         }
+         else
+         {
+            GXv_int3[35] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_CARGAHORA") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV189Qui_ventas_vnvowwds_19_vv_cargahora1)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CargaHora like ?)");
+         }
+         else
+         {
+            GXv_int3[36] = 1;
+         }
+         if ( ( StringUtil.StrCmp(AV171Qui_ventas_vnvowwds_1_dynamicfiltersselector1, "VV_CARGAHORA") == 0 ) && ( AV172Qui_ventas_vnvowwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV189Qui_ventas_vnvowwds_19_vv_cargahora1)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CargaHora like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[37] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "TBCOUNTRY") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV193Qui_ventas_vnvowwds_23_tbcountry2)) ) )
+         {
+            AddWhere(sWhereString, "(tbCountry like ?)");
+         }
+         else
+         {
+            GXv_int3[38] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "TBCOUNTRY") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV193Qui_ventas_vnvowwds_23_tbcountry2)) ) )
+         {
+            AddWhere(sWhereString, "(tbCountry like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[39] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "CCSGRUPOID") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV194Qui_ventas_vnvowwds_24_ccsgrupoid2)) ) )
+         {
+            AddWhere(sWhereString, "(CCSGrupoID like ?)");
+         }
+         else
+         {
+            GXv_int3[40] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "CCSGRUPOID") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV194Qui_ventas_vnvowwds_24_ccsgrupoid2)) ) )
+         {
+            AddWhere(sWhereString, "(CCSGrupoID like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[41] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_CODIGODEALER") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV195Qui_ventas_vnvowwds_25_vv_codigodealer2)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoDealer like ?)");
+         }
+         else
+         {
+            GXv_int3[42] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_CODIGODEALER") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV195Qui_ventas_vnvowwds_25_vv_codigodealer2)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoDealer like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[43] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_CODIGOMARCA") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV196Qui_ventas_vnvowwds_26_vv_codigomarca2)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoMarca like ?)");
+         }
+         else
+         {
+            GXv_int3[44] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_CODIGOMARCA") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV196Qui_ventas_vnvowwds_26_vv_codigomarca2)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoMarca like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[45] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_CODIGOMODELO") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV197Qui_ventas_vnvowwds_27_vv_codigomodelo2)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoModelo like ?)");
+         }
+         else
+         {
+            GXv_int3[46] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_CODIGOMODELO") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV197Qui_ventas_vnvowwds_27_vv_codigomodelo2)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoModelo like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[47] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_CODIGOCOTIZACION") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 0 ) && ( ! (0==AV198Qui_ventas_vnvowwds_28_vv_codigocotizacion2) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoCotizacion < ?)");
+         }
+         else
+         {
+            GXv_int3[48] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_CODIGOCOTIZACION") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 1 ) && ( ! (0==AV198Qui_ventas_vnvowwds_28_vv_codigocotizacion2) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoCotizacion = ?)");
+         }
+         else
+         {
+            GXv_int3[49] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_CODIGOCOTIZACION") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 2 ) && ( ! (0==AV198Qui_ventas_vnvowwds_28_vv_codigocotizacion2) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoCotizacion > ?)");
+         }
+         else
+         {
+            GXv_int3[50] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_RUTCLIENTE") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV199Qui_ventas_vnvowwds_29_vv_rutcliente2)) ) )
+         {
+            AddWhere(sWhereString, "(VV_RutCliente like ?)");
+         }
+         else
+         {
+            GXv_int3[51] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_RUTCLIENTE") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV199Qui_ventas_vnvowwds_29_vv_rutcliente2)) ) )
+         {
+            AddWhere(sWhereString, "(VV_RutCliente like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[52] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_NOMBREEMPRESA") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV200Qui_ventas_vnvowwds_30_vv_nombreempresa2)) ) )
+         {
+            AddWhere(sWhereString, "(VV_NombreEmpresa like ?)");
+         }
+         else
+         {
+            GXv_int3[53] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_NOMBREEMPRESA") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV200Qui_ventas_vnvowwds_30_vv_nombreempresa2)) ) )
+         {
+            AddWhere(sWhereString, "(VV_NombreEmpresa like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[54] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_VIN") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV201Qui_ventas_vnvowwds_31_vv_vin2)) ) )
+         {
+            AddWhere(sWhereString, "(VV_VIN like ?)");
+         }
+         else
+         {
+            GXv_int3[55] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_VIN") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV201Qui_ventas_vnvowwds_31_vv_vin2)) ) )
+         {
+            AddWhere(sWhereString, "(VV_VIN like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[56] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_AUTORIZACIONTDP") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV202Qui_ventas_vnvowwds_32_vv_autorizaciontdp2)) ) )
+         {
+            AddWhere(sWhereString, "(VV_AutorizacionTDP like ?)");
+         }
+         else
+         {
+            GXv_int3[57] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_AUTORIZACIONTDP") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV202Qui_ventas_vnvowwds_32_vv_autorizaciontdp2)) ) )
+         {
+            AddWhere(sWhereString, "(VV_AutorizacionTDP like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[58] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_HOMOLOGADO") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 0 ) && ( ! (0==AV203Qui_ventas_vnvowwds_33_vv_homologado2) ) )
+         {
+            AddWhere(sWhereString, "(VV_Homologado < ?)");
+         }
+         else
+         {
+            GXv_int3[59] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_HOMOLOGADO") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 1 ) && ( ! (0==AV203Qui_ventas_vnvowwds_33_vv_homologado2) ) )
+         {
+            AddWhere(sWhereString, "(VV_Homologado = ?)");
+         }
+         else
+         {
+            GXv_int3[60] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_HOMOLOGADO") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 2 ) && ( ! (0==AV203Qui_ventas_vnvowwds_33_vv_homologado2) ) )
+         {
+            AddWhere(sWhereString, "(VV_Homologado > ?)");
+         }
+         else
+         {
+            GXv_int3[61] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_DOCUMENTOVENTA") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV204Qui_ventas_vnvowwds_34_vv_documentoventa2)) ) )
+         {
+            AddWhere(sWhereString, "(VV_DocumentoVenta like ?)");
+         }
+         else
+         {
+            GXv_int3[62] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_DOCUMENTOVENTA") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV204Qui_ventas_vnvowwds_34_vv_documentoventa2)) ) )
+         {
+            AddWhere(sWhereString, "(VV_DocumentoVenta like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[63] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_FECHAVENTA") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 0 ) && ( ! (DateTime.MinValue==AV205Qui_ventas_vnvowwds_35_vv_fechaventa2) ) )
+         {
+            AddWhere(sWhereString, "(VV_FechaVenta < ?)");
+         }
+         else
+         {
+            GXv_int3[64] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_FECHAVENTA") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 1 ) && ( ! (DateTime.MinValue==AV205Qui_ventas_vnvowwds_35_vv_fechaventa2) ) )
+         {
+            AddWhere(sWhereString, "(VV_FechaVenta = ?)");
+         }
+         else
+         {
+            GXv_int3[65] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_FECHAVENTA") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 2 ) && ( ! (DateTime.MinValue==AV205Qui_ventas_vnvowwds_35_vv_fechaventa2) ) )
+         {
+            AddWhere(sWhereString, "(VV_FechaVenta > ?)");
+         }
+         else
+         {
+            GXv_int3[66] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_FECHAVENTA") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV205Qui_ventas_vnvowwds_35_vv_fechaventa2) ) )
+         {
+            AddWhere(sWhereString, "(VV_FechaVenta >= ?)");
+         }
+         else
+         {
+            GXv_int3[67] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_FECHAVENTA") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV206Qui_ventas_vnvowwds_36_vv_fechaventa_to2) ) )
+         {
+            AddWhere(sWhereString, "(VV_FechaVenta <= ?)");
+         }
+         else
+         {
+            GXv_int3[68] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_CARGAFECHA") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 0 ) && ( ! (DateTime.MinValue==AV207Qui_ventas_vnvowwds_37_vv_cargafecha2) ) )
+         {
+            AddWhere(sWhereString, "(VV_CargaFecha < ?)");
+         }
+         else
+         {
+            GXv_int3[69] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_CARGAFECHA") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 1 ) && ( ! (DateTime.MinValue==AV207Qui_ventas_vnvowwds_37_vv_cargafecha2) ) )
+         {
+            AddWhere(sWhereString, "(VV_CargaFecha = ?)");
+         }
+         else
+         {
+            GXv_int3[70] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_CARGAFECHA") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 2 ) && ( ! (DateTime.MinValue==AV207Qui_ventas_vnvowwds_37_vv_cargafecha2) ) )
+         {
+            AddWhere(sWhereString, "(VV_CargaFecha > ?)");
+         }
+         else
+         {
+            GXv_int3[71] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_CARGAFECHA") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV207Qui_ventas_vnvowwds_37_vv_cargafecha2) ) )
+         {
+            AddWhere(sWhereString, "(VV_CargaFecha >= ?)");
+         }
+         else
+         {
+            GXv_int3[72] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_CARGAFECHA") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV208Qui_ventas_vnvowwds_38_vv_cargafecha_to2) ) )
+         {
+            AddWhere(sWhereString, "(VV_CargaFecha <= ?)");
+         }
+         else
+         {
+            GXv_int3[73] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_CARGAHORA") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV209Qui_ventas_vnvowwds_39_vv_cargahora2)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CargaHora like ?)");
+         }
+         else
+         {
+            GXv_int3[74] = 1;
+         }
+         if ( AV190Qui_ventas_vnvowwds_20_dynamicfiltersenabled2 && ( StringUtil.StrCmp(AV191Qui_ventas_vnvowwds_21_dynamicfiltersselector2, "VV_CARGAHORA") == 0 ) && ( AV192Qui_ventas_vnvowwds_22_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV209Qui_ventas_vnvowwds_39_vv_cargahora2)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CargaHora like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[75] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "TBCOUNTRY") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV213Qui_ventas_vnvowwds_43_tbcountry3)) ) )
+         {
+            AddWhere(sWhereString, "(tbCountry like ?)");
+         }
+         else
+         {
+            GXv_int3[76] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "TBCOUNTRY") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV213Qui_ventas_vnvowwds_43_tbcountry3)) ) )
+         {
+            AddWhere(sWhereString, "(tbCountry like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[77] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "CCSGRUPOID") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV214Qui_ventas_vnvowwds_44_ccsgrupoid3)) ) )
+         {
+            AddWhere(sWhereString, "(CCSGrupoID like ?)");
+         }
+         else
+         {
+            GXv_int3[78] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "CCSGRUPOID") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV214Qui_ventas_vnvowwds_44_ccsgrupoid3)) ) )
+         {
+            AddWhere(sWhereString, "(CCSGrupoID like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[79] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_CODIGODEALER") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV215Qui_ventas_vnvowwds_45_vv_codigodealer3)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoDealer like ?)");
+         }
+         else
+         {
+            GXv_int3[80] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_CODIGODEALER") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV215Qui_ventas_vnvowwds_45_vv_codigodealer3)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoDealer like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[81] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_CODIGOMARCA") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV216Qui_ventas_vnvowwds_46_vv_codigomarca3)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoMarca like ?)");
+         }
+         else
+         {
+            GXv_int3[82] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_CODIGOMARCA") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV216Qui_ventas_vnvowwds_46_vv_codigomarca3)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoMarca like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[83] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_CODIGOMODELO") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV217Qui_ventas_vnvowwds_47_vv_codigomodelo3)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoModelo like ?)");
+         }
+         else
+         {
+            GXv_int3[84] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_CODIGOMODELO") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV217Qui_ventas_vnvowwds_47_vv_codigomodelo3)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoModelo like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[85] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_CODIGOCOTIZACION") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 0 ) && ( ! (0==AV218Qui_ventas_vnvowwds_48_vv_codigocotizacion3) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoCotizacion < ?)");
+         }
+         else
+         {
+            GXv_int3[86] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_CODIGOCOTIZACION") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 1 ) && ( ! (0==AV218Qui_ventas_vnvowwds_48_vv_codigocotizacion3) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoCotizacion = ?)");
+         }
+         else
+         {
+            GXv_int3[87] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_CODIGOCOTIZACION") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 2 ) && ( ! (0==AV218Qui_ventas_vnvowwds_48_vv_codigocotizacion3) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoCotizacion > ?)");
+         }
+         else
+         {
+            GXv_int3[88] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_RUTCLIENTE") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV219Qui_ventas_vnvowwds_49_vv_rutcliente3)) ) )
+         {
+            AddWhere(sWhereString, "(VV_RutCliente like ?)");
+         }
+         else
+         {
+            GXv_int3[89] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_RUTCLIENTE") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV219Qui_ventas_vnvowwds_49_vv_rutcliente3)) ) )
+         {
+            AddWhere(sWhereString, "(VV_RutCliente like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[90] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_NOMBREEMPRESA") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV220Qui_ventas_vnvowwds_50_vv_nombreempresa3)) ) )
+         {
+            AddWhere(sWhereString, "(VV_NombreEmpresa like ?)");
+         }
+         else
+         {
+            GXv_int3[91] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_NOMBREEMPRESA") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV220Qui_ventas_vnvowwds_50_vv_nombreempresa3)) ) )
+         {
+            AddWhere(sWhereString, "(VV_NombreEmpresa like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[92] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_VIN") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV221Qui_ventas_vnvowwds_51_vv_vin3)) ) )
+         {
+            AddWhere(sWhereString, "(VV_VIN like ?)");
+         }
+         else
+         {
+            GXv_int3[93] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_VIN") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV221Qui_ventas_vnvowwds_51_vv_vin3)) ) )
+         {
+            AddWhere(sWhereString, "(VV_VIN like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[94] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_AUTORIZACIONTDP") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV222Qui_ventas_vnvowwds_52_vv_autorizaciontdp3)) ) )
+         {
+            AddWhere(sWhereString, "(VV_AutorizacionTDP like ?)");
+         }
+         else
+         {
+            GXv_int3[95] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_AUTORIZACIONTDP") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV222Qui_ventas_vnvowwds_52_vv_autorizaciontdp3)) ) )
+         {
+            AddWhere(sWhereString, "(VV_AutorizacionTDP like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[96] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_HOMOLOGADO") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 0 ) && ( ! (0==AV223Qui_ventas_vnvowwds_53_vv_homologado3) ) )
+         {
+            AddWhere(sWhereString, "(VV_Homologado < ?)");
+         }
+         else
+         {
+            GXv_int3[97] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_HOMOLOGADO") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 1 ) && ( ! (0==AV223Qui_ventas_vnvowwds_53_vv_homologado3) ) )
+         {
+            AddWhere(sWhereString, "(VV_Homologado = ?)");
+         }
+         else
+         {
+            GXv_int3[98] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_HOMOLOGADO") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 2 ) && ( ! (0==AV223Qui_ventas_vnvowwds_53_vv_homologado3) ) )
+         {
+            AddWhere(sWhereString, "(VV_Homologado > ?)");
+         }
+         else
+         {
+            GXv_int3[99] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_DOCUMENTOVENTA") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV224Qui_ventas_vnvowwds_54_vv_documentoventa3)) ) )
+         {
+            AddWhere(sWhereString, "(VV_DocumentoVenta like ?)");
+         }
+         else
+         {
+            GXv_int3[100] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_DOCUMENTOVENTA") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV224Qui_ventas_vnvowwds_54_vv_documentoventa3)) ) )
+         {
+            AddWhere(sWhereString, "(VV_DocumentoVenta like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[101] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_FECHAVENTA") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 0 ) && ( ! (DateTime.MinValue==AV225Qui_ventas_vnvowwds_55_vv_fechaventa3) ) )
+         {
+            AddWhere(sWhereString, "(VV_FechaVenta < ?)");
+         }
+         else
+         {
+            GXv_int3[102] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_FECHAVENTA") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 1 ) && ( ! (DateTime.MinValue==AV225Qui_ventas_vnvowwds_55_vv_fechaventa3) ) )
+         {
+            AddWhere(sWhereString, "(VV_FechaVenta = ?)");
+         }
+         else
+         {
+            GXv_int3[103] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_FECHAVENTA") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 2 ) && ( ! (DateTime.MinValue==AV225Qui_ventas_vnvowwds_55_vv_fechaventa3) ) )
+         {
+            AddWhere(sWhereString, "(VV_FechaVenta > ?)");
+         }
+         else
+         {
+            GXv_int3[104] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_FECHAVENTA") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV225Qui_ventas_vnvowwds_55_vv_fechaventa3) ) )
+         {
+            AddWhere(sWhereString, "(VV_FechaVenta >= ?)");
+         }
+         else
+         {
+            GXv_int3[105] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_FECHAVENTA") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV226Qui_ventas_vnvowwds_56_vv_fechaventa_to3) ) )
+         {
+            AddWhere(sWhereString, "(VV_FechaVenta <= ?)");
+         }
+         else
+         {
+            GXv_int3[106] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_CARGAFECHA") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 0 ) && ( ! (DateTime.MinValue==AV227Qui_ventas_vnvowwds_57_vv_cargafecha3) ) )
+         {
+            AddWhere(sWhereString, "(VV_CargaFecha < ?)");
+         }
+         else
+         {
+            GXv_int3[107] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_CARGAFECHA") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 1 ) && ( ! (DateTime.MinValue==AV227Qui_ventas_vnvowwds_57_vv_cargafecha3) ) )
+         {
+            AddWhere(sWhereString, "(VV_CargaFecha = ?)");
+         }
+         else
+         {
+            GXv_int3[108] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_CARGAFECHA") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 2 ) && ( ! (DateTime.MinValue==AV227Qui_ventas_vnvowwds_57_vv_cargafecha3) ) )
+         {
+            AddWhere(sWhereString, "(VV_CargaFecha > ?)");
+         }
+         else
+         {
+            GXv_int3[109] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_CARGAFECHA") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV227Qui_ventas_vnvowwds_57_vv_cargafecha3) ) )
+         {
+            AddWhere(sWhereString, "(VV_CargaFecha >= ?)");
+         }
+         else
+         {
+            GXv_int3[110] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_CARGAFECHA") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV228Qui_ventas_vnvowwds_58_vv_cargafecha_to3) ) )
+         {
+            AddWhere(sWhereString, "(VV_CargaFecha <= ?)");
+         }
+         else
+         {
+            GXv_int3[111] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_CARGAHORA") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV229Qui_ventas_vnvowwds_59_vv_cargahora3)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CargaHora like ?)");
+         }
+         else
+         {
+            GXv_int3[112] = 1;
+         }
+         if ( AV210Qui_ventas_vnvowwds_40_dynamicfiltersenabled3 && ( StringUtil.StrCmp(AV211Qui_ventas_vnvowwds_41_dynamicfiltersselector3, "VV_CARGAHORA") == 0 ) && ( AV212Qui_ventas_vnvowwds_42_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV229Qui_ventas_vnvowwds_59_vv_cargahora3)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CargaHora like '%' || ?)");
+         }
+         else
+         {
+            GXv_int3[113] = 1;
+         }
+         if ( ( String.IsNullOrEmpty(StringUtil.RTrim( AV231Qui_ventas_vnvowwds_61_tftbcountry_sel)) ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV230Qui_ventas_vnvowwds_60_tftbcountry)) ) )
+         {
+            AddWhere(sWhereString, "(tbCountry like ?)");
+         }
+         else
+         {
+            GXv_int3[114] = 1;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV231Qui_ventas_vnvowwds_61_tftbcountry_sel)) )
+         {
+            AddWhere(sWhereString, "(tbCountry = ?)");
+         }
+         else
+         {
+            GXv_int3[115] = 1;
+         }
+         if ( ( String.IsNullOrEmpty(StringUtil.RTrim( AV233Qui_ventas_vnvowwds_63_tfccsgrupoid_sel)) ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV232Qui_ventas_vnvowwds_62_tfccsgrupoid)) ) )
+         {
+            AddWhere(sWhereString, "(CCSGrupoID like ?)");
+         }
+         else
+         {
+            GXv_int3[116] = 1;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV233Qui_ventas_vnvowwds_63_tfccsgrupoid_sel)) )
+         {
+            AddWhere(sWhereString, "(CCSGrupoID = ?)");
+         }
+         else
+         {
+            GXv_int3[117] = 1;
+         }
+         if ( ( String.IsNullOrEmpty(StringUtil.RTrim( AV235Qui_ventas_vnvowwds_65_tfvv_codigodealer_sel)) ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV234Qui_ventas_vnvowwds_64_tfvv_codigodealer)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoDealer like ?)");
+         }
+         else
+         {
+            GXv_int3[118] = 1;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV235Qui_ventas_vnvowwds_65_tfvv_codigodealer_sel)) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoDealer = ?)");
+         }
+         else
+         {
+            GXv_int3[119] = 1;
+         }
+         if ( ( String.IsNullOrEmpty(StringUtil.RTrim( AV237Qui_ventas_vnvowwds_67_tfvv_codigomarca_sel)) ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV236Qui_ventas_vnvowwds_66_tfvv_codigomarca)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoMarca like ?)");
+         }
+         else
+         {
+            GXv_int3[120] = 1;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV237Qui_ventas_vnvowwds_67_tfvv_codigomarca_sel)) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoMarca = ?)");
+         }
+         else
+         {
+            GXv_int3[121] = 1;
+         }
+         if ( ( String.IsNullOrEmpty(StringUtil.RTrim( AV239Qui_ventas_vnvowwds_69_tfvv_codigomodelo_sel)) ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV238Qui_ventas_vnvowwds_68_tfvv_codigomodelo)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoModelo like ?)");
+         }
+         else
+         {
+            GXv_int3[122] = 1;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV239Qui_ventas_vnvowwds_69_tfvv_codigomodelo_sel)) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoModelo = ?)");
+         }
+         else
+         {
+            GXv_int3[123] = 1;
+         }
+         if ( ! (0==AV240Qui_ventas_vnvowwds_70_tfvv_codigocotizacion) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoCotizacion >= ?)");
+         }
+         else
+         {
+            GXv_int3[124] = 1;
+         }
+         if ( ! (0==AV241Qui_ventas_vnvowwds_71_tfvv_codigocotizacion_to) )
+         {
+            AddWhere(sWhereString, "(VV_CodigoCotizacion <= ?)");
+         }
+         else
+         {
+            GXv_int3[125] = 1;
+         }
+         if ( ( String.IsNullOrEmpty(StringUtil.RTrim( AV243Qui_ventas_vnvowwds_73_tfvv_rutcliente_sel)) ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV242Qui_ventas_vnvowwds_72_tfvv_rutcliente)) ) )
+         {
+            AddWhere(sWhereString, "(VV_RutCliente like ?)");
+         }
+         else
+         {
+            GXv_int3[126] = 1;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV243Qui_ventas_vnvowwds_73_tfvv_rutcliente_sel)) )
+         {
+            AddWhere(sWhereString, "(VV_RutCliente = ?)");
+         }
+         else
+         {
+            GXv_int3[127] = 1;
+         }
+         if ( ( String.IsNullOrEmpty(StringUtil.RTrim( AV245Qui_ventas_vnvowwds_75_tfvv_nombreempresa_sel)) ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV244Qui_ventas_vnvowwds_74_tfvv_nombreempresa)) ) )
+         {
+            AddWhere(sWhereString, "(VV_NombreEmpresa like ?)");
+         }
+         else
+         {
+            GXv_int3[128] = 1;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV245Qui_ventas_vnvowwds_75_tfvv_nombreempresa_sel)) )
+         {
+            AddWhere(sWhereString, "(VV_NombreEmpresa = ?)");
+         }
+         else
+         {
+            GXv_int3[129] = 1;
+         }
+         if ( ( String.IsNullOrEmpty(StringUtil.RTrim( AV247Qui_ventas_vnvowwds_77_tfvv_vin_sel)) ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV246Qui_ventas_vnvowwds_76_tfvv_vin)) ) )
+         {
+            AddWhere(sWhereString, "(VV_VIN like ?)");
+         }
+         else
+         {
+            GXv_int3[130] = 1;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV247Qui_ventas_vnvowwds_77_tfvv_vin_sel)) )
+         {
+            AddWhere(sWhereString, "(VV_VIN = ?)");
+         }
+         else
+         {
+            GXv_int3[131] = 1;
+         }
+         if ( ( String.IsNullOrEmpty(StringUtil.RTrim( AV249Qui_ventas_vnvowwds_79_tfvv_autorizaciontdp_sel)) ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV248Qui_ventas_vnvowwds_78_tfvv_autorizaciontdp)) ) )
+         {
+            AddWhere(sWhereString, "(VV_AutorizacionTDP like ?)");
+         }
+         else
+         {
+            GXv_int3[132] = 1;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV249Qui_ventas_vnvowwds_79_tfvv_autorizaciontdp_sel)) )
+         {
+            AddWhere(sWhereString, "(VV_AutorizacionTDP = ?)");
+         }
+         else
+         {
+            GXv_int3[133] = 1;
+         }
+         if ( ! (0==AV250Qui_ventas_vnvowwds_80_tfvv_homologado) )
+         {
+            AddWhere(sWhereString, "(VV_Homologado >= ?)");
+         }
+         else
+         {
+            GXv_int3[134] = 1;
+         }
+         if ( ! (0==AV251Qui_ventas_vnvowwds_81_tfvv_homologado_to) )
+         {
+            AddWhere(sWhereString, "(VV_Homologado <= ?)");
+         }
+         else
+         {
+            GXv_int3[135] = 1;
+         }
+         if ( ( String.IsNullOrEmpty(StringUtil.RTrim( AV253Qui_ventas_vnvowwds_83_tfvv_documentoventa_sel)) ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV252Qui_ventas_vnvowwds_82_tfvv_documentoventa)) ) )
+         {
+            AddWhere(sWhereString, "(VV_DocumentoVenta like ?)");
+         }
+         else
+         {
+            GXv_int3[136] = 1;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV253Qui_ventas_vnvowwds_83_tfvv_documentoventa_sel)) )
+         {
+            AddWhere(sWhereString, "(VV_DocumentoVenta = ?)");
+         }
+         else
+         {
+            GXv_int3[137] = 1;
+         }
+         if ( ! (DateTime.MinValue==AV254Qui_ventas_vnvowwds_84_tfvv_fechaventa) )
+         {
+            AddWhere(sWhereString, "(VV_FechaVenta >= ?)");
+         }
+         else
+         {
+            GXv_int3[138] = 1;
+         }
+         if ( ! (DateTime.MinValue==AV255Qui_ventas_vnvowwds_85_tfvv_fechaventa_to) )
+         {
+            AddWhere(sWhereString, "(VV_FechaVenta <= ?)");
+         }
+         else
+         {
+            GXv_int3[139] = 1;
+         }
+         if ( ! (DateTime.MinValue==AV256Qui_ventas_vnvowwds_86_tfvv_cargafecha) )
+         {
+            AddWhere(sWhereString, "(VV_CargaFecha >= ?)");
+         }
+         else
+         {
+            GXv_int3[140] = 1;
+         }
+         if ( ! (DateTime.MinValue==AV257Qui_ventas_vnvowwds_87_tfvv_cargafecha_to) )
+         {
+            AddWhere(sWhereString, "(VV_CargaFecha <= ?)");
+         }
+         else
+         {
+            GXv_int3[141] = 1;
+         }
+         if ( ( String.IsNullOrEmpty(StringUtil.RTrim( AV259Qui_ventas_vnvowwds_89_tfvv_cargahora_sel)) ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV258Qui_ventas_vnvowwds_88_tfvv_cargahora)) ) )
+         {
+            AddWhere(sWhereString, "(VV_CargaHora like ?)");
+         }
+         else
+         {
+            GXv_int3[142] = 1;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV259Qui_ventas_vnvowwds_89_tfvv_cargahora_sel)) )
+         {
+            AddWhere(sWhereString, "(VV_CargaHora = ?)");
+         }
+         else
+         {
+            GXv_int3[143] = 1;
+         }
+         scmdbuf += sWhereString;
+         if ( ( AV29OrderedBy == 1 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY tbCountry, CCSGrupoID, VV_CodigoDealer, VV_VIN";
+         }
+         else if ( ( AV29OrderedBy == 1 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY tbCountry DESC, CCSGrupoID, VV_CodigoDealer, VV_VIN";
+         }
+         else if ( ( AV29OrderedBy == 2 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY CCSGrupoID, tbCountry, VV_CodigoDealer, VV_VIN";
+         }
+         else if ( ( AV29OrderedBy == 2 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY CCSGrupoID DESC, tbCountry, VV_CodigoDealer, VV_VIN";
+         }
+         else if ( ( AV29OrderedBy == 3 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY VV_CodigoDealer, tbCountry, CCSGrupoID, VV_VIN";
+         }
+         else if ( ( AV29OrderedBy == 3 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY VV_CodigoDealer DESC, tbCountry, CCSGrupoID, VV_VIN";
+         }
+         else if ( ( AV29OrderedBy == 4 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY VV_CodigoMarca, tbCountry, CCSGrupoID, VV_CodigoDealer, VV_VIN";
+         }
+         else if ( ( AV29OrderedBy == 4 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY VV_CodigoMarca DESC, tbCountry, CCSGrupoID, VV_CodigoDealer, VV_VIN";
+         }
+         else if ( ( AV29OrderedBy == 5 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY VV_CodigoModelo, tbCountry, CCSGrupoID, VV_CodigoDealer, VV_VIN";
+         }
+         else if ( ( AV29OrderedBy == 5 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY VV_CodigoModelo DESC, tbCountry, CCSGrupoID, VV_CodigoDealer, VV_VIN";
+         }
+         else if ( ( AV29OrderedBy == 6 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY VV_CodigoCotizacion, tbCountry, CCSGrupoID, VV_CodigoDealer, VV_VIN";
+         }
+         else if ( ( AV29OrderedBy == 6 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY VV_CodigoCotizacion DESC, tbCountry, CCSGrupoID, VV_CodigoDealer, VV_VIN";
+         }
+         else if ( ( AV29OrderedBy == 7 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY VV_RutCliente, tbCountry, CCSGrupoID, VV_CodigoDealer, VV_VIN";
+         }
+         else if ( ( AV29OrderedBy == 7 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY VV_RutCliente DESC, tbCountry, CCSGrupoID, VV_CodigoDealer, VV_VIN";
+         }
+         else if ( ( AV29OrderedBy == 8 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY VV_NombreEmpresa, tbCountry, CCSGrupoID, VV_CodigoDealer, VV_VIN";
+         }
+         else if ( ( AV29OrderedBy == 8 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY VV_NombreEmpresa DESC, tbCountry, CCSGrupoID, VV_CodigoDealer, VV_VIN";
+         }
+         else if ( ( AV29OrderedBy == 9 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY VV_VIN, tbCountry, CCSGrupoID, VV_CodigoDealer";
+         }
+         else if ( ( AV29OrderedBy == 9 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY VV_VIN DESC, tbCountry, CCSGrupoID, VV_CodigoDealer";
+         }
+         else if ( ( AV29OrderedBy == 10 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY VV_AutorizacionTDP, tbCountry, CCSGrupoID, VV_CodigoDealer, VV_VIN";
+         }
+         else if ( ( AV29OrderedBy == 10 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY VV_AutorizacionTDP DESC, tbCountry, CCSGrupoID, VV_CodigoDealer, VV_VIN";
+         }
+         else if ( ( AV29OrderedBy == 11 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY VV_Homologado, tbCountry, CCSGrupoID, VV_CodigoDealer, VV_VIN";
+         }
+         else if ( ( AV29OrderedBy == 11 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY VV_Homologado DESC, tbCountry, CCSGrupoID, VV_CodigoDealer, VV_VIN";
+         }
+         else if ( ( AV29OrderedBy == 12 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY VV_DocumentoVenta, tbCountry, CCSGrupoID, VV_CodigoDealer, VV_VIN";
+         }
+         else if ( ( AV29OrderedBy == 12 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY VV_DocumentoVenta DESC, tbCountry, CCSGrupoID, VV_CodigoDealer, VV_VIN";
+         }
+         else if ( ( AV29OrderedBy == 13 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY VV_FechaVenta, tbCountry, CCSGrupoID, VV_CodigoDealer, VV_VIN";
+         }
+         else if ( ( AV29OrderedBy == 13 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY VV_FechaVenta DESC, tbCountry, CCSGrupoID, VV_CodigoDealer, VV_VIN";
+         }
+         else if ( ( AV29OrderedBy == 14 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY VV_CargaFecha, tbCountry, CCSGrupoID, VV_CodigoDealer, VV_VIN";
+         }
+         else if ( ( AV29OrderedBy == 14 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY VV_CargaFecha DESC, tbCountry, CCSGrupoID, VV_CodigoDealer, VV_VIN";
+         }
+         else if ( ( AV29OrderedBy == 15 ) && ! AV30OrderedDsc )
+         {
+            scmdbuf += " ORDER BY VV_CargaHora, tbCountry, CCSGrupoID, VV_CodigoDealer, VV_VIN";
+         }
+         else if ( ( AV29OrderedBy == 15 ) && ( AV30OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY VV_CargaHora DESC, tbCountry, CCSGrupoID, VV_CodigoDealer, VV_VIN";
+         }
+         else
+         {
+            scmdbuf += " ORDER BY tbCountry, CCSGrupoID, VV_CodigoDealer, VV_VIN";
+         }
+         GXv_Object4[0] = scmdbuf;
+         GXv_Object4[1] = GXv_int3;
+         return GXv_Object4 ;
+      }
+
+      public override Object [] getDynamicStatement( int cursor ,
+                                                     IGxContext context ,
+                                                     Object [] dynConstraints )
+      {
+         switch ( cursor )
+         {
+            case 0 :
+               return conditional_P005L2(context, (string)dynConstraints[0] , (short)dynConstraints[1] , (string)dynConstraints[2] , (string)dynConstraints[3] , (string)dynConstraints[4] , (string)dynConstraints[5] , (string)dynConstraints[6] , (long)dynConstraints[7] , (string)dynConstraints[8] , (string)dynConstraints[9] ,
+                                         (string)dynConstraints[10] , (string)dynConstraints[11] , (short)dynConstraints[12] , (string)dynConstraints[13] , (DateTime)dynConstraints[14] , (DateTime)dynConstraints[15] , (DateTime)dynConstraints[16] , (DateTime)dynConstraints[17] , (string)dynConstraints[18] , (bool)dynConstraints[19] ,
+                                         (string)dynConstraints[20] , (short)dynConstraints[21] , (string)dynConstraints[22] , (string)dynConstraints[23] , (string)dynConstraints[24] , (string)dynConstraints[25] , (string)dynConstraints[26] , (long)dynConstraints[27] , (string)dynConstraints[28] , (string)dynConstraints[29] ,
+                                         (string)dynConstraints[30] , (string)dynConstraints[31] , (short)dynConstraints[32] , (string)dynConstraints[33] , (DateTime)dynConstraints[34] , (DateTime)dynConstraints[35] , (DateTime)dynConstraints[36] , (DateTime)dynConstraints[37] , (string)dynConstraints[38] , (bool)dynConstraints[39] ,
+                                         (string)dynConstraints[40] , (short)dynConstraints[41] , (string)dynConstraints[42] , (string)dynConstraints[43] , (string)dynConstraints[44] , (string)dynConstraints[45] , (string)dynConstraints[46] , (long)dynConstraints[47] , (string)dynConstraints[48] , (string)dynConstraints[49] ,
+                                         (string)dynConstraints[50] , (string)dynConstraints[51] , (short)dynConstraints[52] , (string)dynConstraints[53] , (DateTime)dynConstraints[54] , (DateTime)dynConstraints[55] , (DateTime)dynConstraints[56] , (DateTime)dynConstraints[57] , (string)dynConstraints[58] , (string)dynConstraints[59] ,
+                                         (string)dynConstraints[60] , (string)dynConstraints[61] , (string)dynConstraints[62] , (string)dynConstraints[63] , (string)dynConstraints[64] , (string)dynConstraints[65] , (string)dynConstraints[66] , (string)dynConstraints[67] , (string)dynConstraints[68] , (long)dynConstraints[69] ,
+                                         (long)dynConstraints[70] , (string)dynConstraints[71] , (string)dynConstraints[72] , (string)dynConstraints[73] , (string)dynConstraints[74] , (string)dynConstraints[75] , (string)dynConstraints[76] , (string)dynConstraints[77] , (string)dynConstraints[78] , (short)dynConstraints[79] ,
+                                         (short)dynConstraints[80] , (string)dynConstraints[81] , (string)dynConstraints[82] , (DateTime)dynConstraints[83] , (DateTime)dynConstraints[84] , (DateTime)dynConstraints[85] , (DateTime)dynConstraints[86] , (string)dynConstraints[87] , (string)dynConstraints[88] , (string)dynConstraints[89] ,
+                                         (string)dynConstraints[90] , (string)dynConstraints[91] , (string)dynConstraints[92] , (string)dynConstraints[93] , (long)dynConstraints[94] , (string)dynConstraints[95] , (string)dynConstraints[96] , (string)dynConstraints[97] , (string)dynConstraints[98] , (short)dynConstraints[99] ,
+                                         (string)dynConstraints[100] , (DateTime)dynConstraints[101] , (DateTime)dynConstraints[102] , (string)dynConstraints[103] , (short)dynConstraints[104] , (bool)dynConstraints[105] );
+         }
+         return base.getDynamicStatement(cursor, context, dynConstraints);
+      }
+
+      public CursorDef[] getCursors( )
+      {
+         return new CursorDef[] {
+            new CursorDef("P005L2", "scmdbuf", true)
+         } ;
+      }
+
+      /// <summary>
+      /// Copies the current row into the buffers registered in initialize: a value buffer per
+      /// column, followed by a null flag for every column that may be null.
+      /// </summary>
+      public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+      {
+         switch ( cursor )
+         {
+            case 0 :
+               ((string[]) buf[0])[0] = rslt.getString(1);
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               ((DateTime[]) buf[2])[0] = rslt.getGXDate(2);
+               ((bool[]) buf[3])[0] = rslt.wasNull(2);
+               ((DateTime[]) buf[4])[0] = rslt.getGXDate(3);
+               ((bool[]) buf[5])[0] = rslt.wasNull(3);
+               ((string[]) buf[6])[0] = rslt.getString(4);
+               ((bool[]) buf[7])[0] = rslt.wasNull(4);
+               ((short[]) buf[8])[0] = rslt.getShort(5);
+               ((bool[]) buf[9])[0] = rslt.wasNull(5);
+               ((string[]) buf[10])[0] = rslt.getString(6);
+               ((bool[]) buf[11])[0] = rslt.wasNull(6);
+               ((string[]) buf[12])[0] = rslt.getString(7);
+               ((string[]) buf[13])[0] = rslt.getString(8);
+               ((bool[]) buf[14])[0] = rslt.wasNull(8);
+               ((string[]) buf[15])[0] = rslt.getString(9);
+               ((bool[]) buf[16])[0] = rslt.wasNull(9);
+               ((long[]) buf[17])[0] = rslt.getLong(10);
+               ((bool[]) buf[18])[0] = rslt.wasNull(10);
+               ((string[]) buf[19])[0] = rslt.getString(11);
+               ((bool[]) buf[20])[0] = rslt.wasNull(11);
+               ((string[]) buf[21])[0] = rslt.getString(12);
+               ((bool[]) buf[22])[0] = rslt.wasNull(12);
+               ((string[]) buf[23])[0] = rslt.getString(13);
+               ((string[]) buf[24])[0] = rslt.getString(14);
+               ((string[]) buf[25])[0] = rslt.getString(15);
+               ((string[]) buf[26])[0] = rslt.getString(16);
+               ((bool[]) buf[27])[0] = rslt.wasNull(16);
+               ((string[]) buf[28])[0] = rslt.getString(17);
+               ((bool[]) buf[29])[0] = rslt.wasNull(17);
+               ((string[]) buf[30])[0] = rslt.getString(18);
+               ((bool[]) buf[31])[0] = rslt.wasNull(18);
+               ((string[]) buf[32])[0] = rslt.getString(19);
+               ((bool[]) buf[33])[0] = rslt.wasNull(19);
+               ((string[]) buf[34])[0] = rslt.getString(20);
+               ((bool[]) buf[35])[0] = rslt.wasNull(20);
+               ((string[]) buf[36])[0] = rslt.getString(21);
+               ((bool[]) buf[37])[0] = rslt.wasNull(21);
+               ((string[]) buf[38])[0] = rslt.getString(22);
+               ((bool[]) buf[39])[0] = rslt.wasNull(22);
+               ((decimal[]) buf[40])[0] = rslt.getDecimal(23);
+               ((bool[]) buf[41])[0] = rslt.wasNull(23);
+               ((string[]) buf[42])[0] = rslt.getString(24);
+               ((bool[]) buf[43])[0] = rslt.wasNull(24);
+               ((string[]) buf[44])[0] = rslt.getString(25);
+               ((bool[]) buf[45])[0] = rslt.wasNull(25);
+               ((string[]) buf[46])[0] = rslt.getString(26);
+               ((bool[]) buf[47])[0] = rslt.wasNull(26);
+               ((string[]) buf[48])[0] = rslt.getString(27);
+               ((bool[]) buf[49])[0] = rslt.wasNull(27);
+               ((string[]) buf[50])[0] = rslt.getString(28);
+               ((bool[]) buf[51])[0] = rslt.wasNull(28);
+               ((int[]) buf[52])[0] = rslt.getInt(29);
+               ((bool[]) buf[53])[0] = rslt.wasNull(29);
+               ((int[]) buf[54])[0] = rslt.getInt(30);
+               ((bool[]) buf[55])[0] = rslt.wasNull(30);
+               ((string[]) buf[56])[0] = rslt.getString(31);
+               ((bool[]) buf[57])[0] = rslt.wasNull(31);
+               ((string[]) buf[58])[0] = rslt.getString(32);
+               ((bool[]) buf[59])[0] = rslt.wasNull(32);
+               ((string[]) buf[60])[0] = rslt.getString(33);
+               ((bool[]) buf[61])[0] = rslt.wasNull(33);
+               ((string[]) buf[62])[0] = rslt.getString(34);
+               ((bool[]) buf[63])[0] = rslt.wasNull(34);
+               ((string[]) buf[64])[0] = rslt.getString(35);
+               ((bool[]) buf[65])[0] = rslt.wasNull(35);
+               ((string[]) buf[66])[0] = rslt.getString(36);
+               ((bool[]) buf[67])[0] = rslt.wasNull(36);
+               return;
+         }
+      }
+
+   }
+
 }
