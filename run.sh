@@ -52,7 +52,7 @@ NGINX=$!
 stop() { kill "$NGINX" "$FASTCGI" 2>/dev/null || true; wait 2>/dev/null || true; }
 trap stop EXIT
 for i in $(seq 1 60); do
-  curl -s -o /dev/null http://127.0.0.1:8080/qui_ventas_vnvowwexportcsv.aspx && break; sleep 1
+  curl -sf -o /dev/null http://127.0.0.1:8080/qui_ventas_vnvowwexportcsv.aspx && break; sleep 1
 done
 echo "Serving http://127.0.0.1:8080/qui_ventas_vnvowwexportcsv.aspx"
 

@@ -62,9 +62,13 @@ public class JobTests : ExportTest
    {
       var export = new qui_ventas_vnvowwexportcsv(Context(Grid(Filter("TFVV_VIN_SEL", "ZX001")), VinOnly));
       export.executeSubmit();
-      for (int i = 0; i < 100 && (Directory.GetFiles(Folder).Length == 0 || Lines().Length < 2); i++) Thread.Sleep(100);
-      Thread.Sleep(200);
-      Assert.Equal("ZX001", Lines()[1].Split(';')[0]);
+      string[] lines = new string[0];
+      for (int i = 0; i < 100 && lines.Length < 2; i++)
+      {
+         Thread.Sleep(100);
+         try { lines = Lines(); } catch (Exception) { }
+      }
+      Assert.Equal("ZX001", lines[1].Split(';')[0]);
    }
 }
 
@@ -113,6 +117,8 @@ public class RuleTests : ExportTest
    [InlineData("VV_CODIGOCOTIZACION", 2, "200", "", "ZX001")]
    [InlineData("VV_FECHAVENTA", 3, "10/01/2026", "15/02/2026", "AB123 AB999")]
    [InlineData("VV_FECHAVENTA", 1, "15/02/2026", "", "AB999")]
+   [InlineData("VV_FECHAVENTA", 3, "no date", "15/02/2026", "AB123 AB999")]
+   [InlineData("VV_CODIGOCOTIZACION", 1, "no number", "", "AB123 AB999 ZX001")]
    public void DynamicFilterOperators(string selected, int op, string value, string to, string vins)
    {
       Assert.Equal(vins.Split(' '), Vins(Grid("", Dynamic(selected, op, value, to))));
