@@ -15,7 +15,7 @@ namespace GeneXus.Resources {
                case "GXM_filenotopen" :
                   return String.Format( "File {0} is not open", args) ;
                default :
-                  return String.Format( id, args) ;
+                  return id ;
          }
       }
 

@@ -16,7 +16,6 @@ namespace GeneXus.Programs.wwpbaseobjects {
       {
          context = new GxContext(  );
          DataStoreUtil.LoadDataStores( context);
-         dsDefault = context.GetDataStore("Default");
          IsMain = true;
       }
 
@@ -24,7 +23,6 @@ namespace GeneXus.Programs.wwpbaseobjects {
       {
          this.context = context;
          IsMain = false;
-         dsDefault = context.GetDataStore("Default");
       }
 
       public void execute( string aP0_Key ,
@@ -81,7 +79,6 @@ namespace GeneXus.Programs.wwpbaseobjects {
       private string AV8Key ;
       private string AV9Value ;
       private string AV10UserId ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
       private IDataStoreProvider pr_default ;
       private string[] P00012_A3CustomizationValue ;
    }
