@@ -955,9 +955,10 @@ namespace GeneXus.Programs {
             n352VV_TelefonoMovilCliente = P005L2_n352VV_TelefonoMovilCliente[0];
             A353VV_EmailCliente = P005L2_A353VV_EmailCliente[0];
             n353VV_EmailCliente = P005L2_n353VV_EmailCliente[0];
-            // The line buffer is reset for every row before DATALINE runs. No text from the
-            // previous row can leak into the next one.
+            // The line buffer and the visible column count are reset for every row before
+            // DATALINE runs. No text from the previous row can leak into the next one.
             AV15TextFileLine = "";
+            AV25VisibleColumnCount = 0;
             /* Execute user subroutine: 'DATALINE' */
             S172 ();
             // When the DATALINE hook asks to stop, the cursor is closed before leaving and
@@ -975,11 +976,10 @@ namespace GeneXus.Programs {
                AV18ColumnsSelector_Column = ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV260GXV2));
                if ( AV18ColumnsSelector_Column.gxTpr_Isvisible )
                {
-                  // A separator goes in only once the line holds non-blank text (RTrim), and only
-                  // before a visible column. With values "AB" and "CD" the line becomes "AB;CD".
-                  // Field positions in a row depend on this rule together with the header built in
-                  // S141.
-                  if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV15TextFileLine)) )
+                  // A separator goes in before every visible column but the first of the row, even
+                  // after a blank value. With values "", "CD" the line becomes ";CD". Field
+                  // positions in a row then match the header built in S141.
+                  if ( AV25VisibleColumnCount > 0 )
                   {
                      AV15TextFileLine += ";";
                   }
@@ -1205,8 +1205,7 @@ namespace GeneXus.Programs {
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A353VV_EmailCliente, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
-                  // The count grows for every visible column of every row and is not reset between
-                  // rows.
+                  // The count grows for every visible column of the row.
                   AV25VisibleColumnCount = (long)(AV25VisibleColumnCount+1);
                }
                AV260GXV2 = (int)(AV260GXV2+1);

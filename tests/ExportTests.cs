@@ -160,12 +160,13 @@ public class RuleTests : ExportTest
          "<Column><ColumnName>VV_VIN</ColumnName><IsVisible>false</IsVisible><Order>9</Order></Column>" +
          "<Column><ColumnName>tbCountry</ColumnName><IsVisible>true</IsVisible><Order>2</Order></Column>" +
          "<Column><ColumnName>CCSGrupoID</ColumnName><IsVisible>true</IsVisible><Order>1</Order></Column>" +
+         "<Column><ColumnName>VV_CodigoMarca</ColumnName><IsVisible>true</IsVisible><Order>0</Order></Column>" +
          "</Columns></WWPColumnsSelector>");
       string[] lines = Export(Grid(Filter("TFVV_VIN_SEL", "AB999")));
-      Assert.StartsWith("Sistema;Pais;Codigo Dealer;Codigo Marca;", lines[0]);
+      Assert.StartsWith("Codigo Marca;Sistema;Pais;Codigo Dealer;Codigo Modelo;", lines[0]);
       Assert.DoesNotContain("VIN", lines[0].Split(';'));
       Assert.Equal(35, lines[1].Split(';').Length);
-      Assert.StartsWith("G1                  ;CL ;D2;", lines[1]);
+      Assert.StartsWith(";G1                  ;CL ;D2;", lines[1]);
    }
 
    [Fact]
