@@ -149,9 +149,9 @@ namespace GeneXus.Data.NTier {
             }
             while ( ( unused != null ) && ( unused[parm] != 0 ) )
             {
-               parm = (int)(parm+1);
+               parm++;
             }
-            used = (int)(used+1);
+            used++;
             sql.Append("@p" + used);
             DbParameter p = cmd.CreateParameter( );
             p.ParameterName = "p" + used;
@@ -161,7 +161,7 @@ namespace GeneXus.Data.NTier {
                p.DbType = DbType.Date;
             }
             cmd.Parameters.Add(p);
-            parm = (int)(parm+1);
+            parm++;
          }
          cmd.CommandText = sql.ToString();
          readers[cursor] = cmd.ExecuteReader( );
