@@ -44,11 +44,11 @@ namespace GeneXus.Cryptography {
             {
                aes.Key = KeyBytes( key);
                byte[] iv = new byte[16];
-               Buffer.BlockCopy(all, 0, iv, 0, 16);
+               Buffer.BlockCopy(all, 0, iv, 0, iv.Length);
                aes.IV = iv;
                using ( ICryptoTransform dec = aes.CreateDecryptor( ) )
                {
-                  return Encoding.UTF8.GetString( dec.TransformFinalBlock( all, 16, all.Length-16)) ;
+                  return Encoding.UTF8.GetString( dec.TransformFinalBlock( all, iv.Length, all.Length-iv.Length)) ;
                }
             }
          }
