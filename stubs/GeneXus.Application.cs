@@ -114,9 +114,11 @@ namespace GeneXus.Application {
          set ;
       }
 
+      /// <summary>
+      /// A theme styles pages; this program's downloads have none, so nothing is kept.
+      /// </summary>
       public void SetDefaultTheme( string theme )
       {
-         this.theme = theme;
       }
 
       /// <summary>
@@ -251,7 +253,6 @@ namespace GeneXus.Application {
       private Dictionary<string,IGxDataStore> dataStores = new Dictionary<string,IGxDataStore>() ;
       private IGxSession session ;
       private string physicalPath ;
-      private string theme ;
    }
 
 }
